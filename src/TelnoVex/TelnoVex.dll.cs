@@ -1,0 +1,472 @@
+namespace TelnoVex {
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// COM clients store and compare these numbers. Keep every explicit value when adding or
+    /// reordering members, because appending without a value would renumber nothing but reordering
+    /// would.
+    /// </summary>
+    [Guid("5D4A6545-498A-417E-8E7C-8CCDC7C92B6A")]
+    public enum enumKorbSuchTyp {
+        
+        /// <summary>
+        /// Numbering starts at 1, so 0 is not a valid search type here.
+        /// </summary>
+        skKorbSuchTypArtikel = 1,
+        
+        skKorbSuchTypText = 2,
+        
+        skKorbSuchTypKunde = 3,
+        
+        skKorbSuchTypLieferant = 4,
+        
+        skKorbSuchTypPersonal = 5,
+        
+        skKorbSuchTypAllgAdresse = 6,
+        
+        skKorbSuchTypKorbAdressen = 7,
+        
+        skKorbSuchTypKorbArtikel = 8,
+    }
+    
+    /// <summary>
+    /// Valid values run from 1 to 3. A value of 0 matches no member.
+    /// </summary>
+    [Guid("BBC8C059-6119-4560-972B-C446C24EC460")]
+    public enum enumSKorbTyp {
+        
+        skorbtypArtikel = 1,
+        
+        skorbtypAdressen = 2,
+        
+        skorbtypZeiten = 3,
+    }
+    
+    [Guid("D63AF2CE-9B60-489A-851D-517D143B1E96")]
+    public enum enumKorbArtkelTyp {
+        
+        korbArtTypArtikel = 1,
+        
+        korbArtTypPaket = 2,
+        
+        korbArtTypTextPos = 3,
+    }
+    
+    /// <summary>
+    /// Unlike the enums above, this one starts at 0. skKorbEventDelElement is therefore the default
+    /// value of an uninitialized field.
+    /// </summary>
+    [Guid("74E47635-B0D9-4A3F-8E07-343F5082907D")]
+    public enum enumKorbEventType {
+        
+        skKorbEventDelElement = 0,
+        
+        skKorbEventAddElement = 1,
+        
+        skKorbEventUpdateElement = 2,
+        
+        skKorbEventSelectionChanged = 3,
+        
+        skKorbEventElementOrderChanged = 4,
+    }
+    
+    /// <summary>
+    /// skViewUndefined is 0, so an unset enumKorbView reads as undefined rather than as a real
+    /// view.
+    /// </summary>
+    [Guid("7442E629-DD06-4C7E-B579-0699DC562416")]
+    public enum enumKorbView {
+        
+        skViewUndefined = 0,
+        
+        skViewSammelkorb = 1,
+        
+        skViewGespArtikel = 2,
+        
+        skViewGespAdressen = 3,
+    }
+    
+    /// <summary>
+    /// ZeilenStatusNeu is 0, so a row status that was never set reads as new.
+    /// </summary>
+    [Guid("CA6A1A3E-68DB-42C7-9A54-41B576924B95")]
+    public enum enumKorbZeilenStatus {
+        
+        ZeilenStatusNeu = 0,
+        
+        ZeilenStatusVorhanden = 1,
+    }
+
+    /// <summary>
+    /// The runtime creates and forwards to the registered COM class with this GUID. Every extern
+    /// member here has no managed body and dispatches to it, so member signatures must match the
+    /// COM type library exactly.
+    /// </summary>
+    [ComImport()]
+    [TypeLibType(((short)(2)))]
+    [Guid("7E861DF0-074F-4543-B874-DD30D0C4A114")]
+    [ComSourceInterfaces("TelnoVex.__clsTabAdressen\0\0")]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class clsTabAdressenClass : _clsTabAdressen, clsTabAdressen, __clsTabAdressen_Event {
+        
+        /// <summary>
+        /// A getter and setter sharing one DispId form a single COM property. Changing one without
+        /// the other splits the property.
+        /// </summary>
+        [DispId(0x6803000A)]
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_KorbObj([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref clsAdresskorb p0);
+        
+        [DispId(0x6803000A)]
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern clsAdresskorb get_KorbObj();
+        
+        /// <summary>
+        /// Grid is late-bound through IDispatch, so any grid object is accepted here and mismatches
+        /// show up only at call time.
+        /// </summary>
+        [DispId(0x68030009)]
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_Grid([In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object p0);
+        
+        [DispId(0x68030009)]
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object get_Grid();
+        
+        [DispId(0x68030008)]
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_isInActiveView([In] [Out] ref bool p0);
+        
+        [DispId(0x68030008)]
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool get_isInActiveView();
+        
+        [DispId(0x68030007)]
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_styleNormalRow([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref TrueOleDBGrid60.Style p0);
+        
+        [DispId(0x68030007)]
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern TrueOleDBGrid60.Style get_styleNormalRow();
+        
+        [DispId(0x68030006)]
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_styleNotFoundRow([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref TrueOleDBGrid60.Style p0);
+        
+        [DispId(0x68030006)]
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern TrueOleDBGrid60.Style get_styleNotFoundRow();
+        
+        /// <summary>
+        /// ColIndex is passed by reference like the value, and the component can overwrite it. Pass
+        /// a local copy if the caller's index must stay unchanged.
+        /// </summary>
+        [DispId(0x68030005)]
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_ColSettingVisible([In] [Out] ref short ColIndex, [In] [Out] ref bool p1);
+        
+        [DispId(0x68030005)]
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool get_ColSettingVisible([In] [Out] ref short ColIndex);
+        
+        [DispId(0x68030004)]
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_ColSettingOrderNr([In] [Out] ref short ColIndex, [In] [Out] ref short p1);
+        
+        [DispId(0x68030004)]
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern short get_ColSettingOrderNr([In] [Out] ref short ColIndex);
+        
+        /// <summary>
+        /// AllwaysVisible and AllwaysHidden have getters only. Columns they report are fixed and
+        /// cannot be changed through this wrapper.
+        /// </summary>
+        [DispId(0x68030003)]
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool get_ColSettingAllwaysVisible([In] [Out] ref short ColIndex);
+        
+        [DispId(0x68030002)]
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool get_ColSettingAllwaysHidden([In] [Out] ref short ColIndex);
+        
+        [DispId(0x68030001)]
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_ColSettingCaption([In] [Out] ref short ColIndex);
+        
+        /// <summary>
+        /// The controls are late-bound IDispatch objects that the component fills from the column
+        /// settings. All five must be supplied, because none of them is optional.
+        /// </summary>
+        [DispId(0x6003000D)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool loadColSettingControls([In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object chkBoxControl, [In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object tdbnumControl, [In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object lblVisibleControl, [In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object lblOrderControl, [In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object tabControl);
+        
+        [DispId(0x6003000E)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool autoReorderColsettings([In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object chkBoxControl, [In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object tdbnumControl);
+        
+        [DispId(0x6003000F)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool restoreDefaultColsettings([In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object chkBoxControl, [In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object tdbnumControl);
+        
+        [DispId(0x60030010)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool colSettingsToControls([In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object chkBoxControl, [In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object tdbnumControl);
+        
+        [DispId(0x60030011)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool controlsToColSettings([In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object chkBoxControl, [In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object tdbnumControl);
+        
+        /// <summary>
+        /// IndexOfInvalidControl is an output through the reference. mitMessage defaults to true,
+        /// so callers wanting a silent check must pass false explicitly.
+        /// </summary>
+        [DispId(0x60030012)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool checkColSettings([In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object tdbnumControl, [In] [Out] ref short IndexOfInvalidControl, [Optional] [In] [Out] [DefaultParameterValue(true)] ref bool mitMessage);
+        
+        [DispId(0x60030013)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void RefreshKorb();
+        
+        [DispId(0x60030014)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Doppelclick();
+        
+        [DispId(0x60030015)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void setzeAlleAusgewaehlt();
+        
+        [DispId(0x60030016)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void setzeAlleNichtAusgewaehlt();
+        
+        /// <summary>
+        /// DispIds jump from 0x60030016 to 0x6003002D. Members are bound by DispId, so these values
+        /// must not be renumbered to close the gap.
+        /// </summary>
+        [DispId(0x6003002D)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void delSelectedRows();
+        
+        [DispId(0x6003002E)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void deleteAllRows();
+        
+        /// <summary>
+        /// cancelFlag is passed by reference, so the component can set it for the caller to use. As
+        /// with the other checks, mitMessage defaults to true.
+        /// </summary>
+        [DispId(0x6003002F)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool erlaubeNeueZeile([In] [Out] ref bool cancelFlag, [Optional] [In] [Out] [DefaultParameterValue(true)] ref bool mitMessage);
+        
+        [DispId(0x60030030)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool erlaubeSpeichernZeile([In] [Out] ref bool cancelFlag, [Optional] [In] [Out] [DefaultParameterValue(true)] ref bool mitMessage);
+        
+        [DispId(0x60030038)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void cancelInput();
+        
+        [DispId(0x60030041)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool Aktualisiere_Dialog();
+        
+        [DispId(0x60030044)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool SetSearchGridFields([In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object Suchgrid);
+        
+        /// <summary>
+        /// Init receives both a connection string and an open ADODB connection, plus a settings
+        /// section name. The other members run on the state it sets up.
+        /// </summary>
+        [DispId(0x60030047)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool Init([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string pConString, [In] [Out] [MarshalAs(UnmanagedType.Interface)] ref ADODB.Connection pcon, [In] [Out] [MarshalAs(UnmanagedType.Interface)] ref clsKorbDialogData pKorbDialogDataObj, [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string pSettingsBereich);
+        
+        /// <summary>
+        /// mitMessage defaults to true. Pass false to test whether the view can close without
+        /// showing a message.
+        /// </summary>
+        [DispId(0x60030049)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool view_CanUnload([Optional] [In] [Out] [DefaultParameterValue(true)] ref bool mitMessage);
+        
+        /// <summary>
+        /// cancel is a short passed by reference. The component can write a value back into it to
+        /// veto the unload.
+        /// </summary>
+        [DispId(0x6003004A)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void view_Unload([In] [Out] ref short cancel);
+        
+        [DispId(0x6003004B)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool show();
+    }
+    
+    /// <summary>
+    /// This is the article-basket counterpart of the address tab. It has no column-setting members
+    /// but adds multiRowMove, and its DispIds differ from the address class even for members with
+    /// the same name.
+    /// </summary>
+    [ComImport()]
+    [TypeLibType(((short)(2)))]
+    [Guid("CF13CB1E-BBF2-4352-B5B1-EB78170B5C46")]
+    [ComSourceInterfaces("TelnoVex.__clsTabArtikel\0\0")]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class clsTabArtikelClass : _clsTabArtikel, clsTabArtikel, __clsTabArtikel_Event {
+        
+        /// <summary>
+        /// The DispIds here start at 0x68030004, not 0x6803000A as in the address class. Do not
+        /// copy DispIds between the two classes.
+        /// </summary>
+        [DispId(0x68030004)]
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_KorbObj([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref clsArtikelkorb p0);
+        
+        [DispId(0x68030004)]
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern clsArtikelkorb get_KorbObj();
+        
+        [DispId(0x68030003)]
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_Grid([In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object p0);
+        
+        [DispId(0x68030003)]
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object get_Grid();
+        
+        [DispId(0x68030002)]
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_isInActiveView([In] [Out] ref bool p0);
+        
+        [DispId(0x68030002)]
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool get_isInActiveView();
+        
+        [DispId(0x68030001)]
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_styleNormalRow([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref TrueOleDBGrid60.Style p0);
+        
+        [DispId(0x68030001)]
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern TrueOleDBGrid60.Style get_styleNormalRow();
+        
+        [DispId(0x68030000)]
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_styleNotFoundRow([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref TrueOleDBGrid60.Style p0);
+        
+        [DispId(0x68030000)]
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern TrueOleDBGrid60.Style get_styleNotFoundRow();
+        
+        [DispId(0x60030006)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void RefreshKorb();
+        
+        [DispId(0x60030007)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Doppelclick();
+        
+        [DispId(0x60030008)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void setzeAlleAusgewaehlt();
+        
+        [DispId(0x60030009)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void setzeAlleNichtAusgewaehlt();
+        
+        /// <summary>
+        /// offset is an int passed by reference. The component may adjust it before the rows are
+        /// moved.
+        /// </summary>
+        [DispId(0x6003000C)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool multiRowMove([In] [Out] ref int offset);
+        
+        [DispId(0x60030027)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void delSelectedRows();
+        
+        [DispId(0x60030028)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void deleteAllRows();
+        
+        [DispId(0x60030029)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool erlaubeNeueZeile([In] [Out] ref bool cancelFlag, [Optional] [In] [Out] [DefaultParameterValue(true)] ref bool mitMessage);
+        
+        [DispId(0x6003002A)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool erlaubeSpeichernZeile([In] [Out] ref bool cancelFlag, [Optional] [In] [Out] [DefaultParameterValue(true)] ref bool mitMessage);
+        
+        [DispId(0x60030030)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void cancelInput();
+        
+        [DispId(0x6003003A)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool Aktualisiere_Dialog();
+        
+        [DispId(0x6003003D)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool SetSearchGridFields([In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object Suchgrid);
+        
+        [DispId(0x60030040)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool Init([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string pConString, [In] [Out] [MarshalAs(UnmanagedType.Interface)] ref ADODB.Connection pcon, [In] [Out] [MarshalAs(UnmanagedType.Interface)] ref clsKorbDialogData pKorbDialogDataObj, [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string pSettingsBereich);
+        
+        [DispId(0x60030042)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool view_CanUnload([Optional] [In] [Out] [DefaultParameterValue(true)] ref bool mitMessage);
+        
+        [DispId(0x60030043)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void view_Unload([In] [Out] ref short cancel);
+        
+        [DispId(0x60030044)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool show();
+    }
+}

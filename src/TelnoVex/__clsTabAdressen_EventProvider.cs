@@ -1,0 +1,207 @@
+using System;
+using System.Collections;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+using System.Runtime.CompilerServices;
+
+namespace TelnoVex
+{
+    [ComVisible(false)]
+    internal sealed partial class __clsTabAdressen_EventProvider : __clsTabAdressen_Event, IDisposable
+    {
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        private ArrayList m_aEventSinkHelpers;
+        private IConnectionPoint m_ConnectionPoint;
+
+        /// <summary>
+        /// Looks up the component's connection point for the event interface and starts an empty
+        /// sink list. Runs on the first add, and again on any add after the last removal has
+        /// cleared the fields.
+        /// </summary>
+        private void Init()
+        {
+            IConnectionPoint ppCP = null;
+            // Interface id of the event interface that the connection point is found by.
+            Guid REFIID = new Guid(new byte[] { 0xfd, 0x7b, 0x63, 14, 0x19, 0x68, 0x56, 0x42, 0x84, 0xea, 0x2a, 0xac, 0xfe, 0x21, 0x41, 0x9c });
+            m_ConnectionPointContainer.FindConnectionPoint(ref REFIID, out ppCP);
+            m_ConnectionPoint = ppCP;
+            m_aEventSinkHelpers = new ArrayList();
+        }
+
+        /// <summary>
+        /// Synchronized locks this instance, so adds and removes for all three events never
+        /// interleave on the shared list and connection point.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        public void add_callSendKeys2(__clsTabAdressen_callSendKeys2EventHandler h)
+        {
+            checked
+            {
+                if (m_ConnectionPoint == null)
+                {
+                    Init();
+                }
+                // Each sink carries one delegate and its other two delegate fields stay null,
+                // which is how the remove loops tell the events apart.
+                __clsTabAdressen_SinkHelper sinkHelper = new __clsTabAdressen_SinkHelper();
+                int pdwCookie = 0;
+                // Advise fills in the cookie, which must be kept on the sink because Unadvise
+                // needs it to detach this sink later.
+                m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+                sinkHelper.m_dwCookie = pdwCookie;
+                sinkHelper.m_callSendKeys2Delegate = h;
+                m_aEventSinkHelpers.Add(sinkHelper);
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        public void remove_callSendKeys2(__clsTabAdressen_callSendKeys2EventHandler h)
+        {
+            checked
+            {
+                // Null when nothing was ever added or the last sink was removed; removing then
+                // does nothing.
+                if (m_aEventSinkHelpers != null)
+                {
+                    // Count is taken before RemoveAt, so a value of 1 means this sink was the only
+                    // one left across all three events.
+                    int num = m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    while (index < num)
+                    {
+                        __clsTabAdressen_SinkHelper helper = (__clsTabAdressen_SinkHelper)m_aEventSinkHelpers[index];
+                        // Only the first sink whose delegate equals h is detached, so a handler
+                        // added twice needs two removes.
+                        if ((helper.m_callSendKeys2Delegate != null) && helper.m_callSendKeys2Delegate.Equals(h))
+                        {
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            // Releasing and clearing both fields makes the next add call Init
+                            // again.
+                            if (num <= 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                        index++;
+                    }
+                }
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        public void add_callMnuSuchen(__clsTabAdressen_callMnuSuchenEventHandler h)
+        {
+            checked
+            {
+                if (m_ConnectionPoint == null)
+                {
+                    Init();
+                }
+                __clsTabAdressen_SinkHelper sinkHelper = new __clsTabAdressen_SinkHelper();
+                int pdwCookie = 0;
+                m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+                sinkHelper.m_dwCookie = pdwCookie;
+                sinkHelper.m_callMnuSuchenDelegate = h;
+                m_aEventSinkHelpers.Add(sinkHelper);
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        public void remove_callMnuSuchen(__clsTabAdressen_callMnuSuchenEventHandler h)
+        {
+            checked
+            {
+                if (m_aEventSinkHelpers != null)
+                {
+                    int num = m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    while (index < num)
+                    {
+                        __clsTabAdressen_SinkHelper helper = (__clsTabAdressen_SinkHelper)m_aEventSinkHelpers[index];
+                        if ((helper.m_callMnuSuchenDelegate != null) && helper.m_callMnuSuchenDelegate.Equals(h))
+                        {
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if (num <= 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                        index++;
+                    }
+                }
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        public void add_vorAenderung(__clsTabAdressen_vorAenderungEventHandler h)
+        {
+            checked
+            {
+                if (m_ConnectionPoint == null)
+                {
+                    Init();
+                }
+                __clsTabAdressen_SinkHelper sinkHelper = new __clsTabAdressen_SinkHelper();
+                int pdwCookie = 0;
+                m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+                sinkHelper.m_dwCookie = pdwCookie;
+                sinkHelper.m_vorAenderungDelegate = h;
+                m_aEventSinkHelpers.Add(sinkHelper);
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        public void remove_vorAenderung(__clsTabAdressen_vorAenderungEventHandler h)
+        {
+            checked
+            {
+                if (m_aEventSinkHelpers != null)
+                {
+                    int num = m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    while (index < num)
+                    {
+                        __clsTabAdressen_SinkHelper helper = (__clsTabAdressen_SinkHelper)m_aEventSinkHelpers[index];
+                        if ((helper.m_vorAenderungDelegate != null) && helper.m_vorAenderungDelegate.Equals(h))
+                        {
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if (num <= 1)
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                        index++;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Only casts the component, and no connection point is looked up until the first handler
+        /// is added. A value that is not a connection point container throws here.
+        /// </summary>
+        public __clsTabAdressen_EventProvider(object value)
+        {
+            m_ConnectionPointContainer = (IConnectionPointContainer)value;
+        }
+
+        public void Dispose()
+        {
+            // Suppressing afterwards keeps the finalizer from running a second time.
+            Finalize();
+            GC.SuppressFinalize(this);
+        }
+    }
+}
