@@ -24,6 +24,28 @@ namespace TelnoVex
 			GC.SuppressFinalize(this);
 		}
 
+		/// <summary>
+		/// Unadvises every sink helper still in the list and releases the connection point, as
+		/// the last remove does; the next add calls Init again.
+		/// </summary>
+		public void Finalize()
+		{
+			try
+			{
+				System.Threading.Monitor.Enter(this);
+				if (m_ConnectionPoint == null)	return;
+				foreach (TelnoVex.__clsSammelkorbManager_SinkHelper helper in m_aEventSinkHelpers)
+					m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+				Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
 		#endregion
 
 		private void Init()
@@ -170,6 +192,22 @@ namespace TelnoVex
 		}
 		#endregion
 
+		#region __clsSammelkorbManager_Event Member
+
+		event TelnoVex.__clsSammelkorbManager_EinfuegenAusSammelkorbEventHandler __clsSammelkorbManager_Event.EinfuegenAusSammelkorb
+		{
+			add { add_EinfuegenAusSammelkorb(value); }
+			remove { remove_EinfuegenAusSammelkorb(value); }
+		}
+
+		event TelnoVex.__clsSammelkorbManager_KorbGespeichertEventHandler __clsSammelkorbManager_Event.KorbGespeichert
+		{
+			add { add_KorbGespeichert(value); }
+			remove { remove_KorbGespeichert(value); }
+		}
+
+		#endregion
+
 		/// <summary>
 		/// Initialisiert eine neue Instanz der __clsSammelkorbManager_EventProvider-Klasse.
 		/// </summary>
@@ -200,6 +238,28 @@ namespace TelnoVex
 		{
 			Finalize();
 			GC.SuppressFinalize(this);
+		}
+
+		/// <summary>
+		/// Unadvises every sink helper still in the list and releases the connection point, as
+		/// the last remove does; the next add calls Init again.
+		/// </summary>
+		public void Finalize()
+		{
+			try
+			{
+				System.Threading.Monitor.Enter(this);
+				if (m_ConnectionPoint == null)	return;
+				foreach (TelnoVex.__clsKorbEvents_SinkHelper helper in m_aEventSinkHelpers)
+					m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+				Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
 		}
 
 		#endregion
@@ -381,6 +441,28 @@ namespace TelnoVex
 		}
 		#endregion
 
+		#region __clsKorbEvents_Event Member
+
+		event TelnoVex.__clsKorbEvents_KorbDatenGeaendertEventHandler __clsKorbEvents_Event.KorbDatenGeaendert
+		{
+			add { add_KorbDatenGeaendert(value); }
+			remove { remove_KorbDatenGeaendert(value); }
+		}
+
+		event TelnoVex.__clsKorbEvents_refreshStatusEventHandler __clsKorbEvents_Event.refreshStatus
+		{
+			add { add_refreshStatus(value); }
+			remove { remove_refreshStatus(value); }
+		}
+
+		event TelnoVex.__clsKorbEvents_multiplikatorChangeEventHandler __clsKorbEvents_Event.multiplikatorChange
+		{
+			add { add_multiplikatorChange(value); }
+			remove { remove_multiplikatorChange(value); }
+		}
+
+		#endregion
+
 		/// <summary>
 		/// Initialisiert eine neue Instanz der __clsKorbEvents_EventProvider-Klasse.
 		/// </summary>
@@ -411,6 +493,28 @@ namespace TelnoVex
 		{
 			Finalize();
 			GC.SuppressFinalize(this);
+		}
+
+		/// <summary>
+		/// Unadvises every sink helper still in the list and releases the connection point, as
+		/// the last remove does; the next add calls Init again.
+		/// </summary>
+		public void Finalize()
+		{
+			try
+			{
+				System.Threading.Monitor.Enter(this);
+				if (m_ConnectionPoint == null)	return;
+				foreach (TelnoVex.__clsTabArtikel_SinkHelper helper in m_aEventSinkHelpers)
+					m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+				Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
 		}
 
 		#endregion
@@ -587,6 +691,28 @@ namespace TelnoVex
 				System.Threading.Monitor.Exit(this);
 			}
 		}
+		#endregion
+
+		#region __clsTabArtikel_Event Member
+
+		event TelnoVex.__clsTabArtikel_callSendKeys2EventHandler __clsTabArtikel_Event.callSendKeys2
+		{
+			add { add_callSendKeys2(value); }
+			remove { remove_callSendKeys2(value); }
+		}
+
+		event TelnoVex.__clsTabArtikel_callMnuSuchenEventHandler __clsTabArtikel_Event.callMnuSuchen
+		{
+			add { add_callMnuSuchen(value); }
+			remove { remove_callMnuSuchen(value); }
+		}
+
+		event TelnoVex.__clsTabArtikel_vorAenderungEventHandler __clsTabArtikel_Event.vorAenderung
+		{
+			add { add_vorAenderung(value); }
+			remove { remove_vorAenderung(value); }
+		}
+
 		#endregion
 
 		/// <summary>

@@ -329,6 +329,12 @@ namespace TelnoVex {
         [DispId(0x6003004B)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool show();
+        
+        public virtual extern event __clsTabAdressen_callSendKeys2EventHandler callSendKeys2;
+        
+        public virtual extern event __clsTabAdressen_callMnuSuchenEventHandler callMnuSuchen;
+        
+        public virtual extern event __clsTabAdressen_vorAenderungEventHandler vorAenderung;
     }
     
     /// <summary>
@@ -468,5 +474,456 @@ namespace TelnoVex {
         [DispId(0x60030044)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool show();
+        
+        public virtual extern event __clsTabArtikel_callSendKeys2EventHandler callSendKeys2;
+        
+        public virtual extern event __clsTabArtikel_callMnuSuchenEventHandler callMnuSuchen;
+        
+        public virtual extern event __clsTabArtikel_vorAenderungEventHandler vorAenderung;
+    }
+
+    /// <summary>
+    /// Outgoing interface of the component's events; its sink helper implements it, and the
+    /// provider finds the connection point by this GUID.
+    /// </summary>
+    [ComImport()]
+    [TypeLibType(((short)(16)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [Guid("C18E04F1-8B8F-4F67-87DE-E823D90661A7")]
+    public interface __clsSammelkorbManager {
+        
+        [DispId(1)]
+        void EinfuegenAusSammelkorb(ref int number, ref object data, ref bool flag);
+        
+        [DispId(2)]
+        void KorbGespeichert(ref string name, ref enumSKorbTyp korbTyp);
+    }
+
+    [ComVisible(false)]
+    public delegate void __clsSammelkorbManager_EinfuegenAusSammelkorbEventHandler(ref int number, ref object data, ref bool flag);
+
+    [ComVisible(false)]
+    public delegate void __clsSammelkorbManager_KorbGespeichertEventHandler(ref string name, ref enumSKorbTyp korbTyp);
+
+    /// <summary>
+    /// The runtime reads ComEventInterface when a program subscribes to one of these events and
+    /// routes add and remove to the provider that it names.
+    /// </summary>
+    [ComVisible(false)]
+    [TypeLibType(((short)(16)))]
+    [ComEventInterface(typeof(__clsSammelkorbManager), typeof(__clsSammelkorbManager_EventProvider))]
+    public interface __clsSammelkorbManager_Event {
+        
+        event __clsSammelkorbManager_EinfuegenAusSammelkorbEventHandler EinfuegenAusSammelkorb;
+        
+        event __clsSammelkorbManager_KorbGespeichertEventHandler KorbGespeichert;
+    }
+
+    /// <summary>
+    /// Outgoing interface of the component's events; its sink helper implements it, and the
+    /// provider finds the connection point by this GUID.
+    /// </summary>
+    [ComImport()]
+    [TypeLibType(((short)(16)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [Guid("BFC23DC2-DD61-4C84-974A-8517A6428C4B")]
+    public interface __clsKorbEvents {
+        
+        [DispId(1)]
+        void KorbDatenGeaendert(ref enumKorbEventType eventType, ref object data);
+        
+        [DispId(2)]
+        void refreshStatus();
+        
+        [DispId(3)]
+        void multiplikatorChange();
+    }
+
+    [ComVisible(false)]
+    public delegate void __clsKorbEvents_KorbDatenGeaendertEventHandler(ref enumKorbEventType eventType, ref object data);
+
+    [ComVisible(false)]
+    public delegate void __clsKorbEvents_refreshStatusEventHandler();
+
+    [ComVisible(false)]
+    public delegate void __clsKorbEvents_multiplikatorChangeEventHandler();
+
+    /// <summary>
+    /// The runtime reads ComEventInterface when a program subscribes to one of these events and
+    /// routes add and remove to the provider that it names.
+    /// </summary>
+    [ComVisible(false)]
+    [TypeLibType(((short)(16)))]
+    [ComEventInterface(typeof(__clsKorbEvents), typeof(__clsKorbEvents_EventProvider))]
+    public interface __clsKorbEvents_Event {
+        
+        event __clsKorbEvents_KorbDatenGeaendertEventHandler KorbDatenGeaendert;
+        
+        event __clsKorbEvents_refreshStatusEventHandler refreshStatus;
+        
+        event __clsKorbEvents_multiplikatorChangeEventHandler multiplikatorChange;
+    }
+
+    /// <summary>
+    /// Outgoing interface of the component's events; its sink helper implements it, and the
+    /// provider finds the connection point by this GUID.
+    /// </summary>
+    [ComImport()]
+    [TypeLibType(((short)(16)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [Guid("6F343CF7-E281-460B-986E-F623C3B7B4B2")]
+    public interface __clsTabArtikel {
+        
+        [DispId(1)]
+        void callSendKeys2(ref string keys);
+        
+        [DispId(2)]
+        void callMnuSuchen(ref enumKorbSuchTyp suchTyp, ref string text);
+        
+        [DispId(3)]
+        void vorAenderung(ref bool flag, ref short index, ref string text, ref bool result);
+    }
+
+    [ComVisible(false)]
+    public delegate void __clsTabArtikel_callSendKeys2EventHandler(ref string keys);
+
+    [ComVisible(false)]
+    public delegate void __clsTabArtikel_callMnuSuchenEventHandler(ref enumKorbSuchTyp suchTyp, ref string text);
+
+    [ComVisible(false)]
+    public delegate void __clsTabArtikel_vorAenderungEventHandler(ref bool flag, ref short index, ref string text, ref bool result);
+
+    /// <summary>
+    /// The runtime reads ComEventInterface when a program subscribes to one of these events and
+    /// routes add and remove to the provider that it names.
+    /// </summary>
+    [ComVisible(false)]
+    [TypeLibType(((short)(16)))]
+    [ComEventInterface(typeof(__clsTabArtikel), typeof(__clsTabArtikel_EventProvider))]
+    public interface __clsTabArtikel_Event {
+        
+        event __clsTabArtikel_callSendKeys2EventHandler callSendKeys2;
+        
+        event __clsTabArtikel_callMnuSuchenEventHandler callMnuSuchen;
+        
+        event __clsTabArtikel_vorAenderungEventHandler vorAenderung;
+    }
+
+    /// <summary>
+    /// Outgoing interface of the component's events; its sink helper implements it, and the
+    /// provider finds the connection point by this GUID.
+    /// </summary>
+    [ComImport()]
+    [TypeLibType(((short)(16)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [Guid("0E637BFD-6819-4256-84EA-2AACFE21419C")]
+    public interface __clsTabAdressen {
+        
+        [DispId(1)]
+        void callSendKeys2(ref string keys);
+        
+        [DispId(2)]
+        void callMnuSuchen(ref enumKorbSuchTyp suchTyp, ref string text);
+        
+        [DispId(3)]
+        void vorAenderung(ref bool flag, ref short index, ref string text, ref bool result);
+    }
+
+    [ComVisible(false)]
+    public delegate void __clsTabAdressen_callSendKeys2EventHandler(ref string keys);
+
+    [ComVisible(false)]
+    public delegate void __clsTabAdressen_callMnuSuchenEventHandler(ref enumKorbSuchTyp suchTyp, ref string text);
+
+    [ComVisible(false)]
+    public delegate void __clsTabAdressen_vorAenderungEventHandler(ref bool flag, ref short index, ref string text, ref bool result);
+
+    /// <summary>
+    /// The runtime reads ComEventInterface when a program subscribes to one of these events and
+    /// routes add and remove to the provider that it names.
+    /// </summary>
+    [ComVisible(false)]
+    [TypeLibType(((short)(16)))]
+    [ComEventInterface(typeof(__clsTabAdressen), typeof(__clsTabAdressen_EventProvider))]
+    public interface __clsTabAdressen_Event {
+        
+        event __clsTabAdressen_callSendKeys2EventHandler callSendKeys2;
+        
+        event __clsTabAdressen_callMnuSuchenEventHandler callMnuSuchen;
+        
+        event __clsTabAdressen_vorAenderungEventHandler vorAenderung;
+    }
+
+    [ComImport()]
+    [TypeLibType(((short)(4304)))]
+    [Guid("38977C79-17CA-4915-812C-B0E05A339FAF")]
+    public interface _clsTabAdressen {
+        
+        [DispId(0x6803000A)]
+        [SpecialName]
+        void set_KorbObj([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref clsAdresskorb p0);
+        
+        [DispId(0x6803000A)]
+        [SpecialName]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        clsAdresskorb get_KorbObj();
+        
+        [DispId(0x68030009)]
+        [SpecialName]
+        void set_Grid([In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object p0);
+        
+        [DispId(0x68030009)]
+        [SpecialName]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object get_Grid();
+        
+        [DispId(0x68030008)]
+        [SpecialName]
+        void set_isInActiveView([In] [Out] ref bool p0);
+        
+        [DispId(0x68030008)]
+        [SpecialName]
+        bool get_isInActiveView();
+        
+        [DispId(0x68030007)]
+        [SpecialName]
+        void set_styleNormalRow([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref TrueOleDBGrid60.Style p0);
+        
+        [DispId(0x68030007)]
+        [SpecialName]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        TrueOleDBGrid60.Style get_styleNormalRow();
+        
+        [DispId(0x68030006)]
+        [SpecialName]
+        void set_styleNotFoundRow([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref TrueOleDBGrid60.Style p0);
+        
+        [DispId(0x68030006)]
+        [SpecialName]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        TrueOleDBGrid60.Style get_styleNotFoundRow();
+        
+        [DispId(0x68030005)]
+        [SpecialName]
+        void set_ColSettingVisible([In] [Out] ref short ColIndex, [In] [Out] ref bool p1);
+        
+        [DispId(0x68030005)]
+        [SpecialName]
+        bool get_ColSettingVisible([In] [Out] ref short ColIndex);
+        
+        [DispId(0x68030004)]
+        [SpecialName]
+        void set_ColSettingOrderNr([In] [Out] ref short ColIndex, [In] [Out] ref short p1);
+        
+        [DispId(0x68030004)]
+        [SpecialName]
+        short get_ColSettingOrderNr([In] [Out] ref short ColIndex);
+        
+        [DispId(0x68030003)]
+        [SpecialName]
+        bool get_ColSettingAllwaysVisible([In] [Out] ref short ColIndex);
+        
+        [DispId(0x68030002)]
+        [SpecialName]
+        bool get_ColSettingAllwaysHidden([In] [Out] ref short ColIndex);
+        
+        [DispId(0x68030001)]
+        [SpecialName]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_ColSettingCaption([In] [Out] ref short ColIndex);
+        
+        [DispId(0x6003000D)]
+        bool loadColSettingControls([In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object chkBoxControl, [In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object tdbnumControl, [In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object lblVisibleControl, [In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object lblOrderControl, [In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object tabControl);
+        
+        [DispId(0x6003000E)]
+        bool autoReorderColsettings([In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object chkBoxControl, [In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object tdbnumControl);
+        
+        [DispId(0x6003000F)]
+        bool restoreDefaultColsettings([In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object chkBoxControl, [In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object tdbnumControl);
+        
+        [DispId(0x60030010)]
+        bool colSettingsToControls([In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object chkBoxControl, [In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object tdbnumControl);
+        
+        [DispId(0x60030011)]
+        bool controlsToColSettings([In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object chkBoxControl, [In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object tdbnumControl);
+        
+        [DispId(0x60030012)]
+        bool checkColSettings([In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object tdbnumControl, [In] [Out] ref short IndexOfInvalidControl, [Optional] [In] [Out] [DefaultParameterValue(true)] ref bool mitMessage);
+        
+        [DispId(0x60030013)]
+        void RefreshKorb();
+        
+        [DispId(0x60030014)]
+        void Doppelclick();
+        
+        [DispId(0x60030015)]
+        void setzeAlleAusgewaehlt();
+        
+        [DispId(0x60030016)]
+        void setzeAlleNichtAusgewaehlt();
+        
+        [DispId(0x6003002D)]
+        void delSelectedRows();
+        
+        [DispId(0x6003002E)]
+        void deleteAllRows();
+        
+        [DispId(0x6003002F)]
+        bool erlaubeNeueZeile([In] [Out] ref bool cancelFlag, [Optional] [In] [Out] [DefaultParameterValue(true)] ref bool mitMessage);
+        
+        [DispId(0x60030030)]
+        bool erlaubeSpeichernZeile([In] [Out] ref bool cancelFlag, [Optional] [In] [Out] [DefaultParameterValue(true)] ref bool mitMessage);
+        
+        [DispId(0x60030038)]
+        void cancelInput();
+        
+        [DispId(0x60030041)]
+        bool Aktualisiere_Dialog();
+        
+        [DispId(0x60030044)]
+        bool SetSearchGridFields([In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object Suchgrid);
+        
+        [DispId(0x60030047)]
+        bool Init([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string pConString, [In] [Out] [MarshalAs(UnmanagedType.Interface)] ref ADODB.Connection pcon, [In] [Out] [MarshalAs(UnmanagedType.Interface)] ref clsKorbDialogData pKorbDialogDataObj, [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string pSettingsBereich);
+        
+        [DispId(0x60030049)]
+        bool view_CanUnload([Optional] [In] [Out] [DefaultParameterValue(true)] ref bool mitMessage);
+        
+        [DispId(0x6003004A)]
+        void view_Unload([In] [Out] ref short cancel);
+        
+        [DispId(0x6003004B)]
+        bool show();
+    }
+
+    [ComImport()]
+    [TypeLibType(((short)(4304)))]
+    [Guid("0724A2A2-26DB-4502-A28A-8DC1709C905E")]
+    public interface _clsTabArtikel {
+        
+        [DispId(0x68030004)]
+        [SpecialName]
+        void set_KorbObj([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref clsArtikelkorb p0);
+        
+        [DispId(0x68030004)]
+        [SpecialName]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        clsArtikelkorb get_KorbObj();
+        
+        [DispId(0x68030003)]
+        [SpecialName]
+        void set_Grid([In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object p0);
+        
+        [DispId(0x68030003)]
+        [SpecialName]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object get_Grid();
+        
+        [DispId(0x68030002)]
+        [SpecialName]
+        void set_isInActiveView([In] [Out] ref bool p0);
+        
+        [DispId(0x68030002)]
+        [SpecialName]
+        bool get_isInActiveView();
+        
+        [DispId(0x68030001)]
+        [SpecialName]
+        void set_styleNormalRow([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref TrueOleDBGrid60.Style p0);
+        
+        [DispId(0x68030001)]
+        [SpecialName]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        TrueOleDBGrid60.Style get_styleNormalRow();
+        
+        [DispId(0x68030000)]
+        [SpecialName]
+        void set_styleNotFoundRow([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref TrueOleDBGrid60.Style p0);
+        
+        [DispId(0x68030000)]
+        [SpecialName]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        TrueOleDBGrid60.Style get_styleNotFoundRow();
+        
+        [DispId(0x60030006)]
+        void RefreshKorb();
+        
+        [DispId(0x60030007)]
+        void Doppelclick();
+        
+        [DispId(0x60030008)]
+        void setzeAlleAusgewaehlt();
+        
+        [DispId(0x60030009)]
+        void setzeAlleNichtAusgewaehlt();
+        
+        [DispId(0x6003000C)]
+        bool multiRowMove([In] [Out] ref int offset);
+        
+        [DispId(0x60030027)]
+        void delSelectedRows();
+        
+        [DispId(0x60030028)]
+        void deleteAllRows();
+        
+        [DispId(0x60030029)]
+        bool erlaubeNeueZeile([In] [Out] ref bool cancelFlag, [Optional] [In] [Out] [DefaultParameterValue(true)] ref bool mitMessage);
+        
+        [DispId(0x6003002A)]
+        bool erlaubeSpeichernZeile([In] [Out] ref bool cancelFlag, [Optional] [In] [Out] [DefaultParameterValue(true)] ref bool mitMessage);
+        
+        [DispId(0x60030030)]
+        void cancelInput();
+        
+        [DispId(0x6003003A)]
+        bool Aktualisiere_Dialog();
+        
+        [DispId(0x6003003D)]
+        bool SetSearchGridFields([In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object Suchgrid);
+        
+        [DispId(0x60030040)]
+        bool Init([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string pConString, [In] [Out] [MarshalAs(UnmanagedType.Interface)] ref ADODB.Connection pcon, [In] [Out] [MarshalAs(UnmanagedType.Interface)] ref clsKorbDialogData pKorbDialogDataObj, [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string pSettingsBereich);
+        
+        [DispId(0x60030042)]
+        bool view_CanUnload([Optional] [In] [Out] [DefaultParameterValue(true)] ref bool mitMessage);
+        
+        [DispId(0x60030043)]
+        void view_Unload([In] [Out] ref short cancel);
+        
+        [DispId(0x60030044)]
+        bool show();
+    }
+
+    /// <summary>
+    /// Coclass interface: new clsTabAdressen() creates clsTabAdressenClass.
+    /// </summary>
+    [ComImport()]
+    [Guid("38977C79-17CA-4915-812C-B0E05A339FAF")]
+    [CoClass(typeof(clsTabAdressenClass))]
+    public interface clsTabAdressen : _clsTabAdressen, __clsTabAdressen_Event {
+    }
+
+    /// <summary>
+    /// Coclass interface: new clsTabArtikel() creates clsTabArtikelClass.
+    /// </summary>
+    [ComImport()]
+    [Guid("0724A2A2-26DB-4502-A28A-8DC1709C905E")]
+    [CoClass(typeof(clsTabArtikelClass))]
+    public interface clsTabArtikel : _clsTabArtikel, __clsTabArtikel_Event {
+    }
+
+    [ComImport()]
+    [Guid("589EABAA-CD8F-4C35-9370-C896F3CADC7E")]
+    public interface clsAdresskorb {
+    }
+
+    [ComImport()]
+    [Guid("5540FDAD-74C5-481F-9C3B-C0F6E6B7F469")]
+    public interface clsArtikelkorb {
+    }
+
+    [ComImport()]
+    [Guid("84D150F7-78E3-415D-91AA-43BB9104EB76")]
+    public interface clsKorbDialogData {
     }
 }

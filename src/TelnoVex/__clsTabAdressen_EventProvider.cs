@@ -188,6 +188,24 @@ namespace TelnoVex
             }
         }
 
+        event __clsTabAdressen_callSendKeys2EventHandler __clsTabAdressen_Event.callSendKeys2
+        {
+            add { add_callSendKeys2(value); }
+            remove { remove_callSendKeys2(value); }
+        }
+
+        event __clsTabAdressen_callMnuSuchenEventHandler __clsTabAdressen_Event.callMnuSuchen
+        {
+            add { add_callMnuSuchen(value); }
+            remove { remove_callMnuSuchen(value); }
+        }
+
+        event __clsTabAdressen_vorAenderungEventHandler __clsTabAdressen_Event.vorAenderung
+        {
+            add { add_vorAenderung(value); }
+            remove { remove_vorAenderung(value); }
+        }
+
         /// <summary>
         /// Only casts the component, and no connection point is looked up until the first handler
         /// is added. A value that is not a connection point container throws here.
@@ -202,6 +220,25 @@ namespace TelnoVex
             // Suppressing afterwards keeps the finalizer from running a second time.
             Finalize();
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Unadvises every sink still in the list and releases the connection point, as the last
+        /// remove does; the next add calls Init again.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        public void Finalize()
+        {
+            if (m_ConnectionPoint != null)
+            {
+                foreach (__clsTabAdressen_SinkHelper helper in m_aEventSinkHelpers)
+                {
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                }
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
         }
     }
 }
