@@ -654,6 +654,10 @@ namespace TelnoVex {
         event __clsTabAdressen_vorAenderungEventHandler vorAenderung;
     }
 
+    /// <summary>
+    /// Default interface of clsTabAdressenClass: the runtime calls each member of the class through the
+    /// member here, so both keep the same order, DispIds and signatures.
+    /// </summary>
     [ComImport()]
     [TypeLibType(((short)(4304)))]
     [Guid("38977C79-17CA-4915-812C-B0E05A339FAF")]
@@ -796,6 +800,10 @@ namespace TelnoVex {
         bool show();
     }
 
+    /// <summary>
+    /// Default interface of clsTabArtikelClass: the runtime calls each member of the class through the
+    /// member here, so both keep the same order, DispIds and signatures.
+    /// </summary>
     [ComImport()]
     [TypeLibType(((short)(4304)))]
     [Guid("0724A2A2-26DB-4502-A28A-8DC1709C905E")]
