@@ -106,7 +106,7 @@ namespace TelnoVex {
     /// COM type library exactly.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("7E861DF0-074F-4543-B874-DD30D0C4A114")]
     [ComSourceInterfaces("TelnoVex.__clsTabAdressen\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
@@ -343,7 +343,7 @@ namespace TelnoVex {
     /// the same name.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("CF13CB1E-BBF2-4352-B5B1-EB78170B5C46")]
     [ComSourceInterfaces("TelnoVex.__clsTabArtikel\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
@@ -487,7 +487,7 @@ namespace TelnoVex {
     /// provider finds the connection point by this GUID.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("C18E04F1-8B8F-4F67-87DE-E823D90661A7")]
     public interface __clsSammelkorbManager {
@@ -510,7 +510,7 @@ namespace TelnoVex {
     /// routes add and remove to the provider that it names.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComEventInterface(typeof(__clsSammelkorbManager), typeof(__clsSammelkorbManager_EventProvider))]
     public interface __clsSammelkorbManager_Event {
         
@@ -524,7 +524,7 @@ namespace TelnoVex {
     /// provider finds the connection point by this GUID.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("BFC23DC2-DD61-4C84-974A-8517A6428C4B")]
     public interface __clsKorbEvents {
@@ -553,7 +553,7 @@ namespace TelnoVex {
     /// routes add and remove to the provider that it names.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComEventInterface(typeof(__clsKorbEvents), typeof(__clsKorbEvents_EventProvider))]
     public interface __clsKorbEvents_Event {
         
@@ -569,7 +569,7 @@ namespace TelnoVex {
     /// provider finds the connection point by this GUID.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("6F343CF7-E281-460B-986E-F623C3B7B4B2")]
     public interface __clsTabArtikel {
@@ -598,7 +598,7 @@ namespace TelnoVex {
     /// routes add and remove to the provider that it names.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComEventInterface(typeof(__clsTabArtikel), typeof(__clsTabArtikel_EventProvider))]
     public interface __clsTabArtikel_Event {
         
@@ -614,7 +614,7 @@ namespace TelnoVex {
     /// provider finds the connection point by this GUID.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("0E637BFD-6819-4256-84EA-2AACFE21419C")]
     public interface __clsTabAdressen {
@@ -643,7 +643,7 @@ namespace TelnoVex {
     /// routes add and remove to the provider that it names.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComEventInterface(typeof(__clsTabAdressen), typeof(__clsTabAdressen_EventProvider))]
     public interface __clsTabAdressen_Event {
         
@@ -659,7 +659,7 @@ namespace TelnoVex {
     /// member here, so both keep the same order, DispIds and signatures.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4304)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("38977C79-17CA-4915-812C-B0E05A339FAF")]
     public interface _clsTabAdressen {
         
@@ -805,7 +805,7 @@ namespace TelnoVex {
     /// member here, so both keep the same order, DispIds and signatures.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4304)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("0724A2A2-26DB-4502-A28A-8DC1709C905E")]
     public interface _clsTabArtikel {
         
