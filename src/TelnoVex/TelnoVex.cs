@@ -50,13 +50,11 @@ namespace TelnoVex
 
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
 			// This GUID selects the outgoing interface whose connection point this provider uses.
 			// It must match the event interface the component exposes, or FindConnectionPoint
 			// fails.
 			System.Guid g = new System.Guid(new byte[] {241,4,142,193,143,139,103,79,135,222,232,35,217,6,97,167});
-			m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+			m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		#region Event __EinfuegenAusSammelkorb
@@ -73,11 +71,9 @@ namespace TelnoVex
 				// after the last one has been removed.
 				if (m_ConnectionPoint == null)	Init();
 				TelnoVex.__clsSammelkorbManager_SinkHelper helper = new TelnoVex.__clsSammelkorbManager_SinkHelper();
-				int dw = 0;
-				m_ConnectionPoint.Advise(helper, out dw);
+				m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 				// If Advise throws, the cookie and delegate are never set and the helper is not
 				// added to the list, so remove will never find it.
-				helper.m_dwCookie = dw;
 				helper.m_EinfuegenAusSammelkorbDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -142,9 +138,7 @@ namespace TelnoVex
 				System.Threading.Monitor.Enter(this);
 				if (m_ConnectionPoint == null)	Init();
 				TelnoVex.__clsSammelkorbManager_SinkHelper helper = new TelnoVex.__clsSammelkorbManager_SinkHelper();
-				int dw = 0;
-				m_ConnectionPoint.Advise(helper, out dw);
-				helper.m_dwCookie = dw;
+				m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 				helper.m_KorbGespeichertDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -266,12 +260,10 @@ namespace TelnoVex
 
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
 			// This GUID selects the outgoing interface of this component's events. All three
 			// events of this class share the one connection point it finds.
 			System.Guid g = new System.Guid(new byte[] {194,61,194,191,97,221,132,76,151,74,133,23,166,66,140,75});
-			m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+			m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		#region Event _KorbDatenGeaendert
@@ -283,9 +275,7 @@ namespace TelnoVex
 				System.Threading.Monitor.Enter(this);
 				if (m_ConnectionPoint == null)	Init();
 				TelnoVex.__clsKorbEvents_SinkHelper helper = new TelnoVex.__clsKorbEvents_SinkHelper();
-				int dw = 0;
-				m_ConnectionPoint.Advise(helper, out dw);
-				helper.m_dwCookie = dw;
+				m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 				helper.m_KorbDatenGeaendertDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -339,9 +329,7 @@ namespace TelnoVex
 				System.Threading.Monitor.Enter(this);
 				if (m_ConnectionPoint == null)	Init();
 				TelnoVex.__clsKorbEvents_SinkHelper helper = new TelnoVex.__clsKorbEvents_SinkHelper();
-				int dw = 0;
-				m_ConnectionPoint.Advise(helper, out dw);
-				helper.m_dwCookie = dw;
+				m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 				helper.m_refreshStatusDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -394,9 +382,7 @@ namespace TelnoVex
 				System.Threading.Monitor.Enter(this);
 				if (m_ConnectionPoint == null)	Init();
 				TelnoVex.__clsKorbEvents_SinkHelper helper = new TelnoVex.__clsKorbEvents_SinkHelper();
-				int dw = 0;
-				m_ConnectionPoint.Advise(helper, out dw);
-				helper.m_dwCookie = dw;
+				m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 				helper.m_multiplikatorChangeDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -521,12 +507,10 @@ namespace TelnoVex
 
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
 			// This GUID selects the outgoing interface of the item table events. All three events
 			// of this class share the one connection point it finds.
 			System.Guid g = new System.Guid(new byte[] {247,60,52,111,129,226,11,70,152,110,246,35,195,183,180,178});
-			m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+			m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		#region Event callSendKeys2
@@ -538,9 +522,7 @@ namespace TelnoVex
 				System.Threading.Monitor.Enter(this);
 				if (m_ConnectionPoint == null)	Init();
 				TelnoVex.__clsTabArtikel_SinkHelper helper = new TelnoVex.__clsTabArtikel_SinkHelper();
-				int dw = 0;
-				m_ConnectionPoint.Advise(helper, out dw);
-				helper.m_dwCookie = dw;
+				m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 				helper.m_callSendKeys2Delegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -595,9 +577,7 @@ namespace TelnoVex
 				System.Threading.Monitor.Enter(this);
 				if (m_ConnectionPoint == null)	Init();
 				TelnoVex.__clsTabArtikel_SinkHelper helper = new TelnoVex.__clsTabArtikel_SinkHelper();
-				int dw = 0;
-				m_ConnectionPoint.Advise(helper, out dw);
-				helper.m_dwCookie = dw;
+				m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 				helper.m_callMnuSuchenDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -648,9 +628,7 @@ namespace TelnoVex
 				System.Threading.Monitor.Enter(this);
 				if (m_ConnectionPoint == null)	Init();
 				TelnoVex.__clsTabArtikel_SinkHelper helper = new TelnoVex.__clsTabArtikel_SinkHelper();
-				int dw = 0;
-				m_ConnectionPoint.Advise(helper, out dw);
-				helper.m_dwCookie = dw;
+				m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 				helper.m_vorAenderungDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}

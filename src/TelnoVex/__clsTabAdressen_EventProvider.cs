@@ -20,11 +20,9 @@ namespace TelnoVex
         /// </summary>
         private void Init()
         {
-            IConnectionPoint ppCP = null;
             // Interface id of the event interface that the connection point is found by.
             Guid REFIID = new Guid(new byte[] { 0xfd, 0x7b, 0x63, 14, 0x19, 0x68, 0x56, 0x42, 0x84, 0xea, 0x2a, 0xac, 0xfe, 0x21, 0x41, 0x9c });
-            m_ConnectionPointContainer.FindConnectionPoint(ref REFIID, out ppCP);
-            m_ConnectionPoint = ppCP;
+            m_ConnectionPointContainer.FindConnectionPoint(ref REFIID, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -44,11 +42,9 @@ namespace TelnoVex
                 // Each sink carries one delegate and its other two delegate fields stay null,
                 // which is how the remove loops tell the events apart.
                 __clsTabAdressen_SinkHelper sinkHelper = new __clsTabAdressen_SinkHelper();
-                int pdwCookie = 0;
                 // Advise fills in the cookie, which must be kept on the sink because Unadvise
                 // needs it to detach this sink later.
-                m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-                sinkHelper.m_dwCookie = pdwCookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_callSendKeys2Delegate = h;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -102,9 +98,7 @@ namespace TelnoVex
                     Init();
                 }
                 __clsTabAdressen_SinkHelper sinkHelper = new __clsTabAdressen_SinkHelper();
-                int pdwCookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-                sinkHelper.m_dwCookie = pdwCookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_callMnuSuchenDelegate = h;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -150,9 +144,7 @@ namespace TelnoVex
                     Init();
                 }
                 __clsTabAdressen_SinkHelper sinkHelper = new __clsTabAdressen_SinkHelper();
-                int pdwCookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-                sinkHelper.m_dwCookie = pdwCookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_vorAenderungDelegate = h;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
