@@ -33,57 +33,51 @@ namespace TelnoVex
         [MethodImpl(MethodImplOptions.Synchronized)]
         public void add_callSendKeys2(__clsTabAdressen_callSendKeys2EventHandler h)
         {
-            checked
+            if (m_ConnectionPoint == null)
             {
-                if (m_ConnectionPoint == null)
-                {
-                    Init();
-                }
-                // Each sink carries one delegate and its other two delegate fields stay null,
-                // which is how the remove loops tell the events apart.
-                __clsTabAdressen_SinkHelper sinkHelper = new __clsTabAdressen_SinkHelper();
-                // Advise fills in the cookie, which must be kept on the sink because Unadvise
-                // needs it to detach this sink later.
-                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
-                sinkHelper.m_callSendKeys2Delegate = h;
-                m_aEventSinkHelpers.Add(sinkHelper);
+                Init();
             }
+            // Each sink carries one delegate and its other two delegate fields stay null,
+            // which is how the remove loops tell the events apart.
+            __clsTabAdressen_SinkHelper sinkHelper = new __clsTabAdressen_SinkHelper();
+            // Advise fills in the cookie, which must be kept on the sink because Unadvise
+            // needs it to detach this sink later.
+            m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+            sinkHelper.m_callSendKeys2Delegate = h;
+            m_aEventSinkHelpers.Add(sinkHelper);
         }
 
         [MethodImpl(MethodImplOptions.Synchronized)]
         public void remove_callSendKeys2(__clsTabAdressen_callSendKeys2EventHandler h)
         {
-            checked
+            // Null when nothing was ever added or the last sink was removed; removing then
+            // does nothing.
+            if (m_aEventSinkHelpers != null)
             {
-                // Null when nothing was ever added or the last sink was removed; removing then
-                // does nothing.
-                if (m_aEventSinkHelpers != null)
+                // Count is taken before RemoveAt, so a value of 1 means this sink was the only
+                // one left across all three events.
+                int num = m_aEventSinkHelpers.Count;
+                int index = 0;
+                while (index < num)
                 {
-                    // Count is taken before RemoveAt, so a value of 1 means this sink was the only
-                    // one left across all three events.
-                    int num = m_aEventSinkHelpers.Count;
-                    int index = 0;
-                    while (index < num)
+                    __clsTabAdressen_SinkHelper helper = (__clsTabAdressen_SinkHelper)m_aEventSinkHelpers[index];
+                    // Only the first sink whose delegate equals h is detached, so a handler
+                    // added twice needs two removes.
+                    if ((helper.m_callSendKeys2Delegate != null) && helper.m_callSendKeys2Delegate.Equals(h))
                     {
-                        __clsTabAdressen_SinkHelper helper = (__clsTabAdressen_SinkHelper)m_aEventSinkHelpers[index];
-                        // Only the first sink whose delegate equals h is detached, so a handler
-                        // added twice needs two removes.
-                        if ((helper.m_callSendKeys2Delegate != null) && helper.m_callSendKeys2Delegate.Equals(h))
+                        m_aEventSinkHelpers.RemoveAt(index);
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        // Releasing and clearing both fields makes the next add call Init
+                        // again.
+                        if (num <= 1)
                         {
-                            m_aEventSinkHelpers.RemoveAt(index);
-                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            // Releasing and clearing both fields makes the next add call Init
-                            // again.
-                            if (num <= 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                            }
-                            break;
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
                         }
-                        index++;
+                        break;
                     }
+                    index++;
                 }
             }
         }
@@ -91,45 +85,39 @@ namespace TelnoVex
         [MethodImpl(MethodImplOptions.Synchronized)]
         public void add_callMnuSuchen(__clsTabAdressen_callMnuSuchenEventHandler h)
         {
-            checked
+            if (m_ConnectionPoint == null)
             {
-                if (m_ConnectionPoint == null)
-                {
-                    Init();
-                }
-                __clsTabAdressen_SinkHelper sinkHelper = new __clsTabAdressen_SinkHelper();
-                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
-                sinkHelper.m_callMnuSuchenDelegate = h;
-                m_aEventSinkHelpers.Add(sinkHelper);
+                Init();
             }
+            __clsTabAdressen_SinkHelper sinkHelper = new __clsTabAdressen_SinkHelper();
+            m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+            sinkHelper.m_callMnuSuchenDelegate = h;
+            m_aEventSinkHelpers.Add(sinkHelper);
         }
 
         [MethodImpl(MethodImplOptions.Synchronized)]
         public void remove_callMnuSuchen(__clsTabAdressen_callMnuSuchenEventHandler h)
         {
-            checked
+            if (m_aEventSinkHelpers != null)
             {
-                if (m_aEventSinkHelpers != null)
+                int num = m_aEventSinkHelpers.Count;
+                int index = 0;
+                while (index < num)
                 {
-                    int num = m_aEventSinkHelpers.Count;
-                    int index = 0;
-                    while (index < num)
+                    __clsTabAdressen_SinkHelper helper = (__clsTabAdressen_SinkHelper)m_aEventSinkHelpers[index];
+                    if ((helper.m_callMnuSuchenDelegate != null) && helper.m_callMnuSuchenDelegate.Equals(h))
                     {
-                        __clsTabAdressen_SinkHelper helper = (__clsTabAdressen_SinkHelper)m_aEventSinkHelpers[index];
-                        if ((helper.m_callMnuSuchenDelegate != null) && helper.m_callMnuSuchenDelegate.Equals(h))
+                        m_aEventSinkHelpers.RemoveAt(index);
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        if (num <= 1)
                         {
-                            m_aEventSinkHelpers.RemoveAt(index);
-                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if (num <= 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                            }
-                            break;
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
                         }
-                        index++;
+                        break;
                     }
+                    index++;
                 }
             }
         }
@@ -137,45 +125,39 @@ namespace TelnoVex
         [MethodImpl(MethodImplOptions.Synchronized)]
         public void add_vorAenderung(__clsTabAdressen_vorAenderungEventHandler h)
         {
-            checked
+            if (m_ConnectionPoint == null)
             {
-                if (m_ConnectionPoint == null)
-                {
-                    Init();
-                }
-                __clsTabAdressen_SinkHelper sinkHelper = new __clsTabAdressen_SinkHelper();
-                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
-                sinkHelper.m_vorAenderungDelegate = h;
-                m_aEventSinkHelpers.Add(sinkHelper);
+                Init();
             }
+            __clsTabAdressen_SinkHelper sinkHelper = new __clsTabAdressen_SinkHelper();
+            m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+            sinkHelper.m_vorAenderungDelegate = h;
+            m_aEventSinkHelpers.Add(sinkHelper);
         }
 
         [MethodImpl(MethodImplOptions.Synchronized)]
         public void remove_vorAenderung(__clsTabAdressen_vorAenderungEventHandler h)
         {
-            checked
+            if (m_aEventSinkHelpers != null)
             {
-                if (m_aEventSinkHelpers != null)
+                int num = m_aEventSinkHelpers.Count;
+                int index = 0;
+                while (index < num)
                 {
-                    int num = m_aEventSinkHelpers.Count;
-                    int index = 0;
-                    while (index < num)
+                    __clsTabAdressen_SinkHelper helper = (__clsTabAdressen_SinkHelper)m_aEventSinkHelpers[index];
+                    if ((helper.m_vorAenderungDelegate != null) && helper.m_vorAenderungDelegate.Equals(h))
                     {
-                        __clsTabAdressen_SinkHelper helper = (__clsTabAdressen_SinkHelper)m_aEventSinkHelpers[index];
-                        if ((helper.m_vorAenderungDelegate != null) && helper.m_vorAenderungDelegate.Equals(h))
+                        m_aEventSinkHelpers.RemoveAt(index);
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        if (num <= 1)
                         {
-                            m_aEventSinkHelpers.RemoveAt(index);
-                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if (num <= 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                            }
-                            break;
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
                         }
-                        index++;
+                        break;
                     }
+                    index++;
                 }
             }
         }
