@@ -53,8 +53,8 @@ namespace TelnoVex
 			// This GUID selects the outgoing interface whose connection point this provider uses.
 			// It must match the event interface the component exposes, or FindConnectionPoint
 			// fails.
-			System.Guid g = new System.Guid(new byte[] {241,4,142,193,143,139,103,79,135,222,232,35,217,6,97,167});
-			m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
+			System.Guid iid = new System.Guid(new byte[] {241,4,142,193,143,139,103,79,135,222,232,35,217,6,97,167});
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		#region Event __EinfuegenAusSammelkorb
@@ -262,8 +262,8 @@ namespace TelnoVex
 		{
 			// This GUID selects the outgoing interface of this component's events. All three
 			// events of this class share the one connection point it finds.
-			System.Guid g = new System.Guid(new byte[] {194,61,194,191,97,221,132,76,151,74,133,23,166,66,140,75});
-			m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
+			System.Guid iid = new System.Guid(new byte[] {194,61,194,191,97,221,132,76,151,74,133,23,166,66,140,75});
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		#region Event _KorbDatenGeaendert
@@ -509,8 +509,8 @@ namespace TelnoVex
 		{
 			// This GUID selects the outgoing interface of the item table events. All three events
 			// of this class share the one connection point it finds.
-			System.Guid g = new System.Guid(new byte[] {247,60,52,111,129,226,11,70,152,110,246,35,195,183,180,178});
-			m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
+			System.Guid iid = new System.Guid(new byte[] {247,60,52,111,129,226,11,70,152,110,246,35,195,183,180,178});
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		#region Event callSendKeys2

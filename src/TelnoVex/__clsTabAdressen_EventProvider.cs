@@ -21,8 +21,8 @@ namespace TelnoVex
         private void Init()
         {
             // Interface id of the event interface that the connection point is found by.
-            Guid REFIID = new Guid(new byte[] { 0xfd, 0x7b, 0x63, 14, 0x19, 0x68, 0x56, 0x42, 0x84, 0xea, 0x2a, 0xac, 0xfe, 0x21, 0x41, 0x9c });
-            m_ConnectionPointContainer.FindConnectionPoint(ref REFIID, out m_ConnectionPoint);
+            Guid iid = new Guid(new byte[] { 0xfd, 0x7b, 0x63, 14, 0x19, 0x68, 0x56, 0x42, 0x84, 0xea, 0x2a, 0xac, 0xfe, 0x21, 0x41, 0x9c });
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -56,9 +56,9 @@ namespace TelnoVex
             {
                 // Count is taken before RemoveAt, so a value of 1 means this sink was the only
                 // one left across all three events.
-                int num = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers.Count;
                 int index = 0;
-                while (index < num)
+                while (index < count)
                 {
                     __clsTabAdressen_SinkHelper helper = (__clsTabAdressen_SinkHelper)m_aEventSinkHelpers[index];
                     // Only the first sink whose delegate equals h is detached, so a handler
@@ -69,7 +69,7 @@ namespace TelnoVex
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         // Releasing and clearing both fields makes the next add call Init
                         // again.
-                        if (num <= 1)
+                        if (count <= 1)
                         {
                             Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
@@ -100,16 +100,16 @@ namespace TelnoVex
         {
             if (m_aEventSinkHelpers != null)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers.Count;
                 int index = 0;
-                while (index < num)
+                while (index < count)
                 {
                     __clsTabAdressen_SinkHelper helper = (__clsTabAdressen_SinkHelper)m_aEventSinkHelpers[index];
                     if ((helper.m_callMnuSuchenDelegate != null) && helper.m_callMnuSuchenDelegate.Equals(h))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                        if (num <= 1)
+                        if (count <= 1)
                         {
                             Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
@@ -140,16 +140,16 @@ namespace TelnoVex
         {
             if (m_aEventSinkHelpers != null)
             {
-                int num = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers.Count;
                 int index = 0;
-                while (index < num)
+                while (index < count)
                 {
                     __clsTabAdressen_SinkHelper helper = (__clsTabAdressen_SinkHelper)m_aEventSinkHelpers[index];
                     if ((helper.m_vorAenderungDelegate != null) && helper.m_vorAenderungDelegate.Equals(h))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                        if (num <= 1)
+                        if (count <= 1)
                         {
                             Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
