@@ -20,7 +20,7 @@ namespace TelnoVex
 
 		public void Dispose()
 		{
-			Finalize();
+			UnadviseAll();
 			GC.SuppressFinalize(this);
 		}
 
@@ -28,7 +28,7 @@ namespace TelnoVex
 		/// Unadvises every sink helper still in the list and releases the connection point, as
 		/// the last remove does; the next add calls Init again.
 		/// </summary>
-		public void Finalize()
+		public void UnadviseAll()
 		{
 			try
 			{
@@ -230,7 +230,7 @@ namespace TelnoVex
 
 		public void Dispose()
 		{
-			Finalize();
+			UnadviseAll();
 			GC.SuppressFinalize(this);
 		}
 
@@ -238,7 +238,7 @@ namespace TelnoVex
 		/// Unadvises every sink helper still in the list and releases the connection point, as
 		/// the last remove does; the next add calls Init again.
 		/// </summary>
-		public void Finalize()
+		public void UnadviseAll()
 		{
 			try
 			{
@@ -477,7 +477,7 @@ namespace TelnoVex
 
 		public void Dispose()
 		{
-			Finalize();
+			UnadviseAll();
 			GC.SuppressFinalize(this);
 		}
 
@@ -485,7 +485,7 @@ namespace TelnoVex
 		/// Unadvises every sink helper still in the list and releases the connection point, as
 		/// the last remove does; the next add calls Init again.
 		/// </summary>
-		public void Finalize()
+		public void UnadviseAll()
 		{
 			try
 			{

@@ -191,8 +191,7 @@ namespace TelnoVex
 
         public void Dispose()
         {
-            // Suppressing afterwards keeps the finalizer from running a second time.
-            Finalize();
+            UnadviseAll();
             GC.SuppressFinalize(this);
         }
 
@@ -201,7 +200,7 @@ namespace TelnoVex
         /// remove does; the next add calls Init again.
         /// </summary>
         [MethodImpl(MethodImplOptions.Synchronized)]
-        public void Finalize()
+        public void UnadviseAll()
         {
             if (m_ConnectionPoint != null)
             {
