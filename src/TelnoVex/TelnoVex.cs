@@ -57,7 +57,7 @@ namespace TelnoVex
 			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
-		#region Event __EinfuegenAusSammelkorb
+		#region Event EinfuegenAusSammelkorb
 
 		public void add_EinfuegenAusSammelkorb(TelnoVex.__clsSammelkorbManager_EinfuegenAusSammelkorbEventHandler
 			value)
@@ -129,7 +129,7 @@ namespace TelnoVex
 			}
 		}
 		#endregion
-		#region Event _KorbGespeichert
+		#region Event KorbGespeichert
 
 		public void add_KorbGespeichert(TelnoVex.__clsSammelkorbManager_KorbGespeichertEventHandler value)
 		{
@@ -266,7 +266,7 @@ namespace TelnoVex
 			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
-		#region Event _KorbDatenGeaendert
+		#region Event KorbDatenGeaendert
 
 		public void add_KorbDatenGeaendert(TelnoVex.__clsKorbEvents_KorbDatenGeaendertEventHandler value)
 		{
